@@ -29,13 +29,12 @@ namespace pdf2Doc.My {
         [DebuggerStepThrough()]
         public MyApplication() : 
                 base(Microsoft.VisualBasic.ApplicationServices.AuthenticationMode.ApplicationDefined) {
-            List<WeakReference> objectList = __ENCList;
-            System.Threading.Monitor.Enter(objectList);
+            System.Threading.Monitor.Enter(__ENCList);
             try {
                 __ENCList.Add(new WeakReference(this));
             }
             finally {
-                System.Threading.Monitor.Exit(objectList);
+                System.Threading.Monitor.Exit(__ENCList);
             }
             this.IsSingleInstance = false;
             this.EnableVisualStyles = true;
